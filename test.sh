@@ -1,0 +1,1 @@
+[ "$(./host.cs | sed -n 4p)" = IdentityDeviceBlazorWebAssemblyModule ]
